@@ -1,0 +1,13 @@
+using System.Windows.Forms;
+using RJCP;
+using Newtonsoft.Json;
+
+namespace RVM.SerialParser.Models
+{
+    /// <summary>
+    /// Empty type; nothing in the code shown reads from or writes to it.
+    /// </summary>
+    class Root
+    {
+    }
+}
