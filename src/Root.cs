@@ -5,7 +5,7 @@ using Newtonsoft.Json;
 namespace RVM.SerialParser.Models
 {
     /// <summary>
-    /// Empty type; nothing in the code shown reads from or writes to it.
+    /// Empty type; nothing reads from or writes to it.
     /// </summary>
     class Root
     {

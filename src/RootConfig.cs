@@ -19,9 +19,6 @@ namespace RVM.SerialParser.Models
         public int code { get; set; }
         public List<Mensaje> data { get; set; }
     }
-    /// <summary>
-    /// The Comunicacion type is declared outside these files.
-    /// </summary>
     class RootComunicacion
     {
         public int code { get; set; }
